@@ -10,7 +10,7 @@ public class launcher : MonoBehaviour
     void Start()
     {
         Button Playgame = playb.GetComponent<Button>();
-        Button Playexit = playb.GetComponent<Button>();
+        Button Playexit = exitb.GetComponent<Button>();
         Playgame.onClick.AddListener(TaskOnClick);
         Playexit.onClick.AddListener(TaskOnClick);
     }

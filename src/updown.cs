@@ -12,6 +12,7 @@ public class updown : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
+        moveupdown(pos);
     }
 
     void moveupdown(int posi)
