@@ -3,7 +3,6 @@ using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using static System.Console;
 
-// Does the engine's part: builds the scenes, runs the frames, clicks and presses keys.
 public static class Game
 {
     public static void Load(int scene)
@@ -24,7 +23,7 @@ public static class Game
         {
             var player = new GameObject();
             player.transform.position = new Vector3(5, 0, 0);
-            new GameObject().AddComponent<CameraFollow>().target = player.transform;
+            new GameObject { transform = { position = new(0, 0, -10) } }.AddComponent<CameraFollow>().target = player.transform;
             var follower = new GameObject().AddComponent<Multiply>();
             follower.player = player;
             follower.distance = 2;

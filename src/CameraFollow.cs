@@ -13,6 +13,6 @@ public class CameraFollow : MonoBehaviour
     {
         // Covers a tenth of the remaining gap each frame, so the camera slows as it nears the
         // target.
-        transform.position = Vector3.Lerp(transform.position, target.position, .10f);
+        transform.position = Vector3.Lerp(transform.position, new Vector3(target.position.x, target.position.y, transform.position.z), .10f);
     }
 }

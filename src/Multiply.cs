@@ -11,7 +11,7 @@ public class Multiply : MonoBehaviour
         
     }
 
-    void FixedUpdate()
+    void Update()
     {
         // Keeps this object distance units to the player's left on x; player at x=5 with distance
         // 2 puts it at x=3.

@@ -10,13 +10,8 @@ namespace UnityEngine;
 
 public class Object
 {
-    public static void Instantiate(GameObject original, Vector3 position, Quaternion rotation)
-    {
-        var copy = new GameObject().transform;
-        copy.position = position;
-        copy.rotation = rotation;
-        copy.localScale = original.transform.localScale;
-    }
+    public static void Instantiate(GameObject original, Vector3 position, Quaternion rotation) =>
+        new GameObject { transform = { position = position, rotation = rotation, localScale = original.transform.localScale } };
 
     public static T FindObjectOfType<T>() => sceneComponents.OfType<T>().FirstOrDefault();
 
@@ -59,6 +54,8 @@ public class Transform : Component
     public Vector3 up => Vector3.Transform(Vector3.UnitY, rotation);
 }
 
+public static class VectorAxes { extension(Vector3 vector) { public float x => vector.X; public float y => vector.Y; public float z => vector.Z; } }
+
 public static class Time { public static float time, deltaTime = 0.02f; }
 
 public enum KeyCode { LeftControl }
@@ -81,7 +78,6 @@ public class MonoBehaviour : Component
             if (!behaviour.started)
                 behaviour.Send("Start");
             behaviour.started = true;
-            behaviour.Send("FixedUpdate");
             behaviour.Send("Update");
         }
         Input.keyDown = null;

@@ -40,7 +40,7 @@ public class GameTests
 
     [Fact]
     public void CameraFollowsThePlayer() =>
-        Assert.Equal(0.95f, Play<CameraFollow>(3, 2).transform.position.X, 4);
+        Assert.Equal(new Vector3(0.95f, 0, -10), Play<CameraFollow>(3, 2).transform.position);
 
     [Fact]
     public void MultiplyTrailsThePlayerAndCopiesItOnLeftControl()
